@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+
+namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
+{
+    [DataContract(Name = "SequenceType")]
+    public enum SequenceType
+    {
+        [EnumMember]
+        PERIODIC = 0,
+
+        [EnumMember]
+        ARBITRARY
+    }
+}
