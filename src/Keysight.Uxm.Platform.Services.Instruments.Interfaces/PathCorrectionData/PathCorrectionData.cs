@@ -3,8 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Xml.Serialization;
 using System.Linq;
+using Keysight.Uxm.Platform.Services.Instruments.Interfaces.PathCorrectionData;
 
-namespace Keysight.Uxm.Platform.Services.Instruments.Interfaces.PathCorrectionData
+namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
 {
     /// <summary>
     /// Stores values for one Calibration Set

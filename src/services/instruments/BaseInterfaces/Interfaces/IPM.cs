@@ -2,7 +2,6 @@
 
 using System.Collections.Generic;
 using System.ServiceModel;
-using Keysight.InstrumentServices.Common.Exceptions;
 using Keysight.Uxm.Platform.Services.Instruments.Model.Interface.Faults;
 
 #endregion
