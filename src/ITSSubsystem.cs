@@ -208,7 +208,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Interfaces.SCPI
         [OperationContract]
         void Reset();
 
-        [OperationContract]
+        [OperationContract(Name = "ResetUnit")]
         void Reset(int unitId);
     }
 }

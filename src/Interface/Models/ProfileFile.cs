@@ -341,7 +341,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Interfaces.PathCorrectionDa
                     newProfileData.Properties.CorrectionSets.Add(compensationSetDataArray[i].Properties.CorrectionSet);
                     if (profile.PathCorrectionData.Measures.Count == 0)
                     {
-                        newProfileData.PathCorrectionData.Append(compensationSetDataArray[0].PathCorrectionData);
+                        newProfileData.PathCorrectionData.Append(compensationSetDataArray[i].PathCorrectionData);
                     }
                     else
                     {

@@ -67,7 +67,6 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
 
 
     [DataContract]
-    [KnownType(typeof(FileStream))]
     public class AwgSignal
     {
         [DataMember]

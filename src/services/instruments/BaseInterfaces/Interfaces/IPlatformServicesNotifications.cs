@@ -65,6 +65,12 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
         void UnsubscribesToAwgPowerAdjustedChange();
 
         [OperationContract]
+        void SubscribesToCorrectionSetChange();
+
+        [OperationContract]
+        void UnsubscribesToCorrectionSetChange();
+
+        [OperationContract]
         void SubscribesToCaptureReady();
 
         [OperationContract]

@@ -67,6 +67,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
         /// <param name="ts">Ts service reference</param>
         /// <param name="daq">Daq Service Reference</param>
         /// <param name="rf">R&amp;F Service Reference</param>
+        /// <param name="externalCompensation">External Compensation Service Reference</param>
         public IPlatformServicesNotificationsManager(
             ITtg ttg,
             ICw cw,
@@ -74,7 +75,8 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
             IGng gng,
             ITs ts,
             IDaq daq,
-            IRF rf)
+            IRF rf,
+            IExternalCompensation externalCompensation)
         {
             this.TtgService = ttg;
             this.DAQService = daq;
@@ -83,6 +85,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
             this.AwgService = awg;
             this.GngService = gng;
             this.RfService = rf;
+            this.externalCompensation = externalCompensation;
         }
         #region IPlatformServicesNotifications Members
         /// <summary>
