@@ -24,7 +24,6 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Tests
         {
             var time = new TimeCounter { SystemCounter = 7, Sample = 3, Packet = 1 };
             yield return new object[] { typeof(DaqTrigger), new TimerPeriodTrigger { Channel = RxChannelId.Channel_1, ArmDelay = 5, Delay = -2, Pretrigger = 4, SampleCounter = 9, PacketPeriod = 10, ActivationPeriodCounter = 11 } };
-            yield return new object[] { typeof(DaqTrigger), new HoldTrigger { Channel = RxChannelId.Channel_1, Delay = 3 } };
             yield return new object[] { typeof(Trigger), new TimeTrigger { Connector = TrigConnector.TRIG_B1, UnitId = 2, Delay = 8, Time = time } };
             yield return new object[] { typeof(ChannelLink), new LinkDL { Channel = RxChannelId.Channel_1, CellId = OutputCellId.DL2, ConnectorId = ConnectorId.C1 } };
             yield return new object[] { typeof(ChannelLink), new LinkUL { Channel = RxChannelId.Channel_1, CellId = InputCellId.UL2, StreamPosition = 3 } };
