@@ -79,6 +79,14 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Tests
             Assert.Equal(2, Profile(read, PortDirection.DL).PathCorrectionData.InterpolateGain(1e9));
             Assert.Empty(Profile(read, PortDirection.UL).Properties.CorrectionSets);
             Assert.Empty(Profile(read, PortDirection.UL).PathCorrectionData.Measures);
+
+            var both = new ProfileFile();
+            both.Profiles.Add(new ProfileData(PortDirection.DLUL));
+            ProfileFile.UpdateAndWrite(both, Set(CorrectionSet.CSET1, CSetDirection.DLUL, true, 1), file);
+            ProfileFile.UpdateAndWrite(both, Set(CorrectionSet.CSET2, CSetDirection.DLUL, true, 2), file);
+            Assert.Equal(3, Profile(ProfileFile.Read(file), PortDirection.DLUL).PathCorrectionData.InterpolateGain(1e9));
+            ProfileFile.UpdateAndWrite(both, Set(CorrectionSet.CSET1, CSetDirection.DLUL, false, 1), file);
+            Assert.Equal(2, Profile(ProfileFile.Read(file), PortDirection.DLUL).PathCorrectionData.InterpolateGain(1e9));
         }
 
         [Fact]

@@ -31,6 +31,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Tests
             yield return new object[] { typeof(GngSource), new PatternNoise { Channel = ChannelId.Channel_2, FrequencyOffset = 1e6, CDelay = 4, Timer = time } };
             yield return new object[] { typeof(AwgSignal), new AwgSignal { Channel = ChannelId.Channel_2, PlayMode = PlayMode.Repeat, FrequencyOffset = 2e6, Backoff = 3 } };
             yield return new object[] { typeof(OutputCell), new OutputCell { Id = OutputCellId.DL1, State = true, RfFrequency = 3.5e9, Connectors = new[] { ConnectorId.C1 }, Streams = new[] { new OutputStream { Id = OutputStreamId.Stream2, RfPower = -30 } } } };
+            yield return new object[] { typeof(StreamPower), new StreamPower { Id = OutputStreamId.Stream2, ActualPower = -20 } };
             yield return new object[] { typeof(InputCell), new InputCell { Id = InputCellId.UL1, Bandwidth = 1e8, Streams = new[] { new InputStream { Id = InputStreamId.Stream1, Gain = 2, ConnectorId = ConnectorId.C1 } } } };
         }
 
@@ -56,6 +57,23 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Tests
             Assert.NotEqual<GngSource>(new PatternNoise { CDelay = 1 }, new PatternNoise { CDelay = 2 });
             Assert.Equal(new AwgSignal { Backoff = double.NaN }, new AwgSignal { Backoff = double.NaN });
             Assert.NotEqual(new AwgSignal { Backoff = double.NaN }, new AwgSignal { Backoff = 1 });
+            Assert.NotEqual<DaqTrigger>(new PowerTrigger { Power = -10 }, new PowerTrigger { Power = -20 });
+            Assert.Equal(new ChannelConfig { Channel = RxChannelId.Channel_1 }, new ChannelConfig { Channel = RxChannelId.Channel_1 });
+            Assert.NotEqual(new ChannelConfig { EIP = -10 }, new ChannelConfig { EIP = -20 });
+        }
+
+        [Fact]
+        public void NewTriggers_DoNotShareTheirDefaultPatternOrTime()
+        {
+            var gSignal = new GSignalTrigger();
+            gSignal.Pattern[0] = true;
+            gSignal.Time.Packet = 5;
+            var time = new TimeTrigger();
+            time.Time.Sample = 6;
+
+            Assert.False(new GSignalTrigger().Pattern[0]);
+            Assert.Equal(0u, new GSignalTrigger().Time.Packet);
+            Assert.Equal(0u, new TimeTrigger().Time.Sample);
         }
 
         [Fact]

@@ -49,6 +49,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Tests
         {
             Assert.Equal("OUTPut", ScpiName(TriggerSource.OUTP));
             Assert.Equal("ULA_Mid_A", ScpiName(CorrelationSCPI.ULA_Mid_A));
+            Assert.Equal("PAUSed", ScpiName(EmulationStateSCPI.PAUSed));
         }
     }
 }

@@ -13,7 +13,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Interfaces.SCPI
         /// <summary>
         /// The Propagation channel model is started, processes calls but CPU resources are not consumed.
         /// </summary>
-        [ScpiName("PAUSed,")]
+        [ScpiName("PAUSed")]
         PAUSed,
 
         /// <summary>

@@ -156,12 +156,12 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Interfaces.PathCorrectionDa
                     {
                         if (data.Properties.Enable)
                         {
-                            profileFile.Profiles[i] = ProfileData.AddCompensationSets(profileData, data);
+                            profileFile.Profiles[i] = ProfileData.AddCompensationSets(profileFile.Profiles[i], data);
                         }
 
                         else
                         {
-                            profileFile.Profiles[i] = ProfileData.RemoveCompensationSets(profileData, data);
+                            profileFile.Profiles[i] = ProfileData.RemoveCompensationSets(profileFile.Profiles[i], data);
                         }
                     }
                 }

@@ -29,9 +29,9 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
             var config = obj as ChannelConfig;
             return config != null &&
                    (Channel == config.Channel &&
-                    EIP == config.EIP &&
-                    FrequencyOffset == config.FrequencyOffset &&
-                    RfFrequency == config.RfFrequency);
+                    EIP.Equals(config.EIP) &&
+                    FrequencyOffset.Equals(config.FrequencyOffset) &&
+                    RfFrequency.Equals(config.RfFrequency));
         }
     }
 }

@@ -53,7 +53,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
         public override bool Equals(object obj)
         {
             var trigger = obj as PowerTrigger;
-            return trigger != null && base.Equals(obj) && Math.Abs(Power - trigger.Power) < 10000;
+            return trigger != null && base.Equals(obj) && Math.Abs(Power - trigger.Power) < 0.00001;
         }
 
         public override string ToString()

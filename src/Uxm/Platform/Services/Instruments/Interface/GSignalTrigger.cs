@@ -11,7 +11,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
     [DataContractAttribute(Name = "GSignalTrigger")]
     public class GSignalTrigger : Trigger
     {
-        private static bool[] defaultPattern = new bool[]
+        private static bool[] defaultPattern => new bool[]
             {
                 false,
                 true,
@@ -85,7 +85,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
             return string.Join(",", time);
         }
 
-        private static TimeCounter defaultTime = new TimeCounter
+        private static TimeCounter defaultTime => new TimeCounter
         {
             SystemCounter = null,
             Packet = 0,

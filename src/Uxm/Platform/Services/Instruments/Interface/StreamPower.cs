@@ -47,7 +47,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
         /// <returns>String with StreamPower content.</returns>
         public override string ToString()
         {
-            return string.Format("{0}, Range: [{1}, {2}], ActualPower: {3}", Id, this.Range.From, this.Range.To, ActualPower);
+            return string.Format("{0}, Range: [{1}, {2}], ActualPower: {3}", Id, this.Range?.From, this.Range?.To, ActualPower);
         }
     }
 }

@@ -62,7 +62,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
             return string.Join(",", time);
         }
 
-        private static TimeCounter defaultTime = new TimeCounter
+        private static TimeCounter defaultTime => new TimeCounter
         {
             SystemCounter = null,
             Packet = 0,
