@@ -125,7 +125,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Interfaces.PathCorrectionDa
             calib.PathCorrectionData.Measures = calib.PathCorrectionData.Measures.Select(corr =>
                 new PathCorrectionElement
                 {
-                    Frequency = string.IsNullOrEmpty(calib.PathCorrectionData.Version) ? corr.Frequency * 1e+6 : corr.Frequency,
+                    Frequency = string.IsNullOrEmpty(calib.PathCorrectionData.Version) ? corr.Frequency * PathCorrectionElement.XML_FREQ_SCALE : corr.Frequency,
                     Gain = corr.Gain,
                     Phase = corr.Phase
                 }).ToList();

@@ -114,7 +114,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Interfaces.PathCorrectionDa
                 profileData.PathCorrectionData.Measures = profileData.PathCorrectionData.Measures.Select(corr =>
                     new PathCorrectionElement
                     {
-                        Frequency = string.IsNullOrEmpty(profileData.PathCorrectionData.Version) ? corr.Frequency * 1e+6 : corr.Frequency,
+                        Frequency = string.IsNullOrEmpty(profileData.PathCorrectionData.Version) ? corr.Frequency * PathCorrectionElement.XML_FREQ_SCALE : corr.Frequency,
                         Gain = corr.Gain,
                         Phase = corr.Phase
                     }).ToList();
@@ -227,7 +227,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Interfaces.PathCorrectionDa
                     {
                         PathCorrectionElement correction = new PathCorrectionElement
                         {
-                            Frequency = Convert.ToDouble(node["Frequency"].InnerText) * 1e+6,
+                            Frequency = Convert.ToDouble(node["Frequency"].InnerText) * PathCorrectionElement.XML_FREQ_SCALE,
                             Gain = Convert.ToDouble(node["Gain"].InnerText),
                             Phase = Convert.ToDouble(node["Phase"].InnerText)
                         };
@@ -287,7 +287,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Interfaces.PathCorrectionDa
 
         public override int GetHashCode()
         {
-            return (Properties.Direction).GetHashCode();
+            return Properties.Direction.GetHashCode();
         }
 
         public override string ToString()
@@ -330,7 +330,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Interfaces.PathCorrectionDa
                 PathCorrectionData = new Model.Interface.PathCorrectionData
                 {
                     Version = profile.PathCorrectionData.Version,
-                    Measures = (profile.PathCorrectionData.Measures)
+                    Measures = profile.PathCorrectionData.Measures
                 }
             };
 

@@ -86,13 +86,13 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
         /// <returns>IEnumerable&lt;TResult&gt;.</returns>
         public IEnumerable<TResult> ConvertTo<TResult>(Func<PathCorrectionElement, TResult> selector)
         {
-            List<TResult> translatedPlotta = new List<TResult>();
+            List<TResult> translated = new List<TResult>();
             foreach (var m in this.Measures)
             {
-                translatedPlotta.Add(selector(m));
+                translated.Add(selector(m));
             }
 
-            return translatedPlotta;
+            return translated;
         }
 
         /// <summary>
@@ -101,7 +101,6 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
         /// <returns>Dictionary&lt;System.Double, System.Double&gt;.</returns>
         public Dictionary<double, double> ToDictionary()
         {
-            Dictionary<double, double> dictionary = new Dictionary<double, double>();
             return Measures.ToDictionary(key => key.Frequency, gain => gain.Gain);
         }
 
@@ -300,15 +299,15 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
             List<PathCorrectionElement> remainsInList2 = t1.Measures.Except(Measures).ToList();
 
             //List elements that will be added...
-            PathCorrectionData plottaWantBeAdded = new PathCorrectionData();
+            PathCorrectionData commonMeasures = new PathCorrectionData();
             foreach (var measure in this.Measures)
             {
                 if (t1.Measures.Exists(m => m.Frequency == measure.Frequency))
                 {
-                    plottaWantBeAdded.Measures.Add(measure);
+                    commonMeasures.Measures.Add(measure);
                 }
             }
-            Measures = (plottaWantBeAdded + t1).Measures;
+            Measures = (commonMeasures + t1).Measures;
 
             Measures.AddRange(remainsInList2);
             Measures.AddRange(remainsInList1);
@@ -333,15 +332,15 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
             List<PathCorrectionElement> remainsInList1 = Measures.Except(t1.Measures).ToList();
 
             //List elements that will be substracted...
-            PathCorrectionData plottaWantBeSubstracted = new PathCorrectionData();
+            PathCorrectionData commonMeasures = new PathCorrectionData();
             foreach (var measure in this.Measures)
             {
                 if (t1.Measures.Exists(m => m.Frequency == measure.Frequency))
                 {
-                    plottaWantBeSubstracted.Measures.Add(measure);
+                    commonMeasures.Measures.Add(measure);
                 }
             }
-            Measures = (plottaWantBeSubstracted - t1).Measures;
+            Measures = (commonMeasures - t1).Measures;
 
             Measures.AddRange(remainsInList1);
             Measures = this.Measures.
@@ -363,7 +362,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
         /// <returns>Set of path correction elements.</returns>
         /// <exception cref="System.ArgumentNullException">file;File path is null or empty.</exception>
         /// <exception cref="System.IO.FileNotFoundException">File ' + path + ' does not exist.</exception>
-        public static PathCorrectionData Read(string file, double freqScale = 1e6)
+        public static PathCorrectionData Read(string file, double freqScale = PathCorrectionElement.XML_FREQ_SCALE)
         {
             if (String.IsNullOrEmpty(file))
             {
@@ -382,7 +381,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
                 sr = new StreamReader(fullPath);
 
                 XmlSerializer xmlSerializer = new XmlSerializer(typeof(PathCorrectionData));
-                PathCorrectionData xmlFile = (PathCorrectionData)Convert.ChangeType(xmlSerializer.Deserialize(sr.BaseStream), typeof(PathCorrectionData));
+                PathCorrectionData xmlFile = (PathCorrectionData)xmlSerializer.Deserialize(sr.BaseStream);
 
                 xmlFile.Measures = xmlFile.Measures.Select(corr => new PathCorrectionElement
                 {
@@ -430,7 +429,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
             {
                 Measures = obj.Measures.Select(corr => new PathCorrectionElement
                 {
-                    Frequency = (corr.Frequency / 1e6),
+                    Frequency = (corr.Frequency / PathCorrectionElement.XML_FREQ_SCALE),
                     Gain = corr.Gain,
                     Phase = corr.Phase
                 }).ToList()
