@@ -39,7 +39,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
     {
         public override string ToString()
         {
-            return base.ToString() ?? "";
+            return base.ToString();
         }
     }
 
@@ -51,7 +51,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
 
         public override string ToString()
         {
-            var triggerProperties = new System.Collections.Generic.List<string> { base.ToString() ?? "" };
+            var triggerProperties = new System.Collections.Generic.List<string> { base.ToString() };
 
             if (TimeCounter != null)
             {

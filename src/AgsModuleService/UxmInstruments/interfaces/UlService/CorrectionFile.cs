@@ -15,8 +15,8 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
         public double Phase;
         public override bool Equals(object obj)
         {
-            var lError = obj as CorrectionData;
-            return lError != null && Frequency == lError.Frequency && Gain == lError.Gain && Phase == lError.Phase;
+            var data = obj as CorrectionData;
+            return data != null && Frequency == data.Frequency && Gain == data.Gain && Phase == data.Phase;
         }
 
         public override string ToString()

@@ -62,8 +62,8 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
             var patternIntArray = new List<int>();
             foreach (var value in this.Pattern)
             {
-                var ii = value == true ? 1 : 0;
-                patternIntArray.Add(ii);
+                var bit = value ? 1 : 0;
+                patternIntArray.Add(bit);
             }
             var time = new List<string>
             {

@@ -21,7 +21,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
         /// <returns>String with MeasurementInTrigger content.</returns>
         public override string ToString()
         {
-            return base.ToString() ?? "";
+            return base.ToString();
         }
     }
 }
