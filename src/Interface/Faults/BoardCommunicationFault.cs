@@ -16,7 +16,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface.Faults
 
         public override string ToString()
         {
-            return string.Format("Board Communication Fault: " + message);
+            return string.Format("Board Communication Fault: {0}", message);
         }
 
         public static FaultException<BoardCommunicationFault> ThrowNew(string message)

@@ -21,7 +21,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface.Faults
 
         public override string ToString()
         {
-            return string.Format("Board Execution Fault: " + this.Message);
+            return string.Format("Board Execution Fault: {0}", this.Message);
         }
 
         public static FaultException<BoardExecutionFault> ThrowNew(string message, int errorCode)

@@ -73,9 +73,9 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Interfaces.PathCorrectionDa
                 throw new ArgumentNullException("file", "File path is null or empty.");
             }
 
-            if (!Directory.Exists(Path.GetDirectoryName(file)))
+            if (!Directory.Exists(Path.GetDirectoryName(Path.GetFullPath(file))))
             {
-                Directory.CreateDirectory(Path.GetDirectoryName(file));
+                Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(file)));
             }
 
             CompensationSetData model = new CompensationSetData
@@ -118,7 +118,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Interfaces.PathCorrectionDa
 
             CompensationSetData calib = null;
             XmlSerializer s = new XmlSerializer(typeof(CompensationSetData));
-            using (StreamReader rd = new StreamReader(File.Open(file, FileMode.Open)))
+            using (StreamReader rd = new StreamReader(File.OpenRead(file)))
             {
                 calib = s.Deserialize(rd) as CompensationSetData;
             }

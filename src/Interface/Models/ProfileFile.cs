@@ -37,9 +37,9 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Interfaces.PathCorrectionDa
                 throw new ArgumentNullException("file", "File path is null or empty.");
             }
 
-            if (!Directory.Exists(Path.GetDirectoryName(file)))
+            if (!Directory.Exists(Path.GetDirectoryName(Path.GetFullPath(file))))
             {
-                Directory.CreateDirectory(Path.GetDirectoryName(file));
+                Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(file)));
             }
 
             ProfileFile model = new ProfileFile
@@ -91,7 +91,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Interfaces.PathCorrectionDa
 
             ProfileFile data = null;
             XmlSerializer s = new XmlSerializer(typeof(ProfileFile));
-            using (StreamReader rd = new StreamReader(File.Open(file, FileMode.Open)))
+            using (StreamReader rd = new StreamReader(File.OpenRead(file)))
             {
                 try
                 {
@@ -326,11 +326,14 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Interfaces.PathCorrectionDa
 
             ProfileData newProfileData = new ProfileData
             {
-                Properties = profile.Properties,
+                Properties = new ProfileProperties(profile.Properties.Direction)
+                {
+                    CorrectionSets = profile.Properties.CorrectionSets.ToList()
+                },
                 PathCorrectionData = new Model.Interface.PathCorrectionData
                 {
                     Version = profile.PathCorrectionData.Version,
-                    Measures = profile.PathCorrectionData.Measures
+                    Measures = profile.PathCorrectionData.Measures.ToList()
                 }
             };
 
@@ -362,7 +365,10 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Interfaces.PathCorrectionDa
 
             ProfileData newProfileData = new ProfileData
             {
-                Properties = profile.Properties,
+                Properties = new ProfileProperties(profile.Properties.Direction)
+                {
+                    CorrectionSets = profile.Properties.CorrectionSets.ToList()
+                },
                 PathCorrectionData = new Model.Interface.PathCorrectionData
                 {
                     Version = profile.PathCorrectionData.Version,

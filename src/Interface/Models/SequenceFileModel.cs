@@ -41,7 +41,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Interfaces.UECalSequenceFil
 
             SequenceFileModel data = new SequenceFileModel();
             XmlSerializer serializer = new XmlSerializer(typeof(SequenceFileModel));
-            using (StreamReader rd = new StreamReader(File.Open(file, FileMode.Open)))
+            using (StreamReader rd = new StreamReader(File.OpenRead(file)))
             {
                 data = serializer.Deserialize(rd) as SequenceFileModel;
             }

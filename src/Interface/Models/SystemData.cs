@@ -26,9 +26,9 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Interfaces.PathCorrectionDa
                 throw new ArgumentNullException("file", "File path is null or empty.");
             }
 
-            if (!Directory.Exists(Path.GetDirectoryName(file)))
+            if (!Directory.Exists(Path.GetDirectoryName(Path.GetFullPath(file))))
             {
-                Directory.CreateDirectory(Path.GetDirectoryName(file));
+                Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(file)));
             }
 
             SystemData model = new SystemData
@@ -62,7 +62,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Interfaces.PathCorrectionDa
 
             SystemData data = new SystemData();
             XmlSerializer s = new XmlSerializer(typeof(SystemData));
-            using (StreamReader rd = new StreamReader(File.Open(file, FileMode.Open)))
+            using (StreamReader rd = new StreamReader(File.OpenRead(file)))
             {
                 try
                 {

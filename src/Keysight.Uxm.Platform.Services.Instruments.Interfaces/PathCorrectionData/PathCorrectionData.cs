@@ -256,6 +256,7 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
                 {
                     Frequency = measPoint.Frequency,
                     Gain = k * measPoint.Gain,
+                    Phase = k * measPoint.Phase
                 };
 
                 result.Measures.Add(item);

@@ -180,9 +180,9 @@ namespace Keysight.Uxm.Platform.Services.Instruments.Model.Interface
             var tone = obj as Tone;
             return tone != null &&
                    Channel == tone.Channel &&
-                   FrequencyOffset == tone.FrequencyOffset &&
-                   RfFrequency == tone.RfFrequency &&
-                   PowerDbm == tone.PowerDbm;
+                   FrequencyOffset.Equals(tone.FrequencyOffset) &&
+                   RfFrequency.Equals(tone.RfFrequency) &&
+                   PowerDbm.Equals(tone.PowerDbm);
         }
         public override string ToString()
         {
